@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class MoreGames2 : MonoBehaviour {
+	public static bool MoregamesClicked;
+}
