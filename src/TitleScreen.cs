@@ -42,7 +42,7 @@ public class TitleScreen : MonoBehaviour {
 	
 	void OnGUI()
 	{
-		GUILayout.Label ("<color=black><size=25></size></color><color=black><size=25>" + Loading.ToString () + "</size></color>");	
+		GUILayout.Label ("<color=black><size=25></size></color><color=black><size=25>" + Loading + "</size></color>");	
 	}
 	
 	public static bool PlayBtnClick;
